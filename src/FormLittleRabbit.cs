@@ -138,9 +138,9 @@ namespace AdvLittleRabbit
 
             //欢迎提示
             StartTimer();
-            // In .NET Framework, NotifyIcon.Text rejects text longer than 63 characters with an
-            // ArgumentException. A long user name or account therefore makes Load throw here.
-            notifyIcon1.Text = @"小白兔记账" + "\n" + user.UserName + @"：" + user.UserAccount;
+            // NotifyIcon.Text takes at most 63 characters, so a long name or account is cut.
+            string trayText = @"小白兔记账" + "\n" + user.UserName + @"：" + user.UserAccount;
+            notifyIcon1.Text = trayText.Length > 63 ? trayText.Substring(0, 63) : trayText;
             notifyIcon1.Visible = true;
 
             // DoWork runs on a thread-pool thread, so BgWorker_DoWork and everything it calls must

@@ -907,7 +907,7 @@ namespace AdvLittleRabbit
                     }
                 }
             }
-            else if (WindowState == FormWindowState.Minimized)
+            else if (WindowState == FormWindowState.Minimized || !Visible)
             {
                 ShowMainWinActive();
             }
@@ -945,7 +945,7 @@ namespace AdvLittleRabbit
                     }
                 }
             }
-            else if (e.Button == MouseButtons.Left && WindowState == FormWindowState.Minimized)
+            else if (e.Button == MouseButtons.Left && (WindowState == FormWindowState.Minimized || !Visible))
             {
                 ShowMainWinActive();
             }
@@ -1640,8 +1640,8 @@ namespace AdvLittleRabbit
         private void HotKey_ActiveWin()
         {
             // The activation hotkey toggles: a visible window is hidden, and a minimised one is
-            // shown, through FormLock if locked.
-            if (WindowState == FormWindowState.Normal || WindowState == FormWindowState.Maximized)
+            // shown (a hidden one too: Mono reports a hidden window as Normal), through FormLock if locked.
+            if (Visible && (WindowState == FormWindowState.Normal || WindowState == FormWindowState.Maximized))
             {
                 WindowState = FormWindowState.Minimized;
                 Hide();

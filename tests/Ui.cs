@@ -171,6 +171,8 @@ namespace AdvLittleRabbit.Tests
                 Match = form => form.GetType().Name == "DialogForm",
                 Act = form =>
                 {
+                    // Lets the dialog finish listing the folder first.
+                    Pump(300);
                     object dialog = Field<object>(form, "owner");
                     Field<ComboBox>(dialog, "fileNameComboBox").Text = path;
                     Field<Button>(dialog, "openSaveButton").PerformClick();

@@ -9,26 +9,14 @@ namespace LittleRabbitUI
         /// </summary>
         private void InitializeComponent()
         {
-            this.dataGridView_Statistics = new System.Windows.Forms.DataGridView();
             this.panel_Top = new System.Windows.Forms.Panel();
             this.label_Year = new System.Windows.Forms.Label();
             this.numericUpDown_Year = new System.Windows.Forms.NumericUpDown();
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridView_Statistics)).BeginInit();
+            this.dataGridView_Statistics = new System.Windows.Forms.DataGridView();
             this.panel_Top.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_Year)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView_Statistics)).BeginInit();
             this.SuspendLayout();
-            // 
-            // dataGridView_Statistics
-            // 
-            this.dataGridView_Statistics.AllowUserToAddRows = false;
-            this.dataGridView_Statistics.AllowUserToDeleteRows = false;
-            this.dataGridView_Statistics.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
-            this.dataGridView_Statistics.BackgroundColor = System.Drawing.Color.White;
-            this.dataGridView_Statistics.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dataGridView_Statistics.Name = "dataGridView_Statistics";
-            this.dataGridView_Statistics.ReadOnly = true;
-            this.dataGridView_Statistics.RowHeadersVisible = false;
-            this.dataGridView_Statistics.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             // 
             // panel_Top
             // 
@@ -68,27 +56,39 @@ namespace LittleRabbitUI
             0});
             this.numericUpDown_Year.ValueChanged += new System.EventHandler(this.NumericUpDown_Year_ValueChanged);
             // 
+            // dataGridView_Statistics
+            // 
+            this.dataGridView_Statistics.AllowUserToAddRows = false;
+            this.dataGridView_Statistics.AllowUserToDeleteRows = false;
+            this.dataGridView_Statistics.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dataGridView_Statistics.BackgroundColor = System.Drawing.Color.White;
+            this.dataGridView_Statistics.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dataGridView_Statistics.Name = "dataGridView_Statistics";
+            this.dataGridView_Statistics.ReadOnly = true;
+            this.dataGridView_Statistics.RowHeadersVisible = false;
+            this.dataGridView_Statistics.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            // 
             // FormBudgetStatistics
             // 
             this.ClientSize = new System.Drawing.Size(960, 500);
             this.Font = new System.Drawing.Font("微软雅黑", 9F);
-            this.Controls.Add(this.panel_Top);
             this.Controls.Add(this.dataGridView_Statistics);
+            this.Controls.Add(this.panel_Top);
             this.Name = "FormBudgetStatistics";
             this.Text = "收支统计";
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridView_Statistics)).EndInit();
             this.panel_Top.ResumeLayout(false);
             this.panel_Top.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_Year)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView_Statistics)).EndInit();
             this.ResumeLayout(false);
 
         }
 
         #endregion
 
-        private System.Windows.Forms.DataGridView dataGridView_Statistics;
         private System.Windows.Forms.Panel panel_Top;
         private System.Windows.Forms.Label label_Year;
         private System.Windows.Forms.NumericUpDown numericUpDown_Year;
+        private System.Windows.Forms.DataGridView dataGridView_Statistics;
     }
 }

@@ -9,7 +9,6 @@ namespace LittleRabbitUI
         /// </summary>
         private void InitializeComponent()
         {
-            this.dataGridView_Records = new System.Windows.Forms.DataGridView();
             this.panel_Top = new System.Windows.Forms.Panel();
             this.label_From = new System.Windows.Forms.Label();
             this.dateTimePicker_From = new System.Windows.Forms.DateTimePicker();
@@ -17,21 +16,10 @@ namespace LittleRabbitUI
             this.dateTimePicker_To = new System.Windows.Forms.DateTimePicker();
             this.button_Query = new System.Windows.Forms.Button();
             this.label_Total = new System.Windows.Forms.Label();
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridView_Records)).BeginInit();
+            this.dataGridView_Records = new System.Windows.Forms.DataGridView();
             this.panel_Top.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView_Records)).BeginInit();
             this.SuspendLayout();
-            // 
-            // dataGridView_Records
-            // 
-            this.dataGridView_Records.AllowUserToAddRows = false;
-            this.dataGridView_Records.AllowUserToDeleteRows = false;
-            this.dataGridView_Records.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
-            this.dataGridView_Records.BackgroundColor = System.Drawing.Color.White;
-            this.dataGridView_Records.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dataGridView_Records.Name = "dataGridView_Records";
-            this.dataGridView_Records.ReadOnly = true;
-            this.dataGridView_Records.RowHeadersVisible = false;
-            this.dataGridView_Records.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             // 
             // panel_Top
             // 
@@ -92,24 +80,35 @@ namespace LittleRabbitUI
             this.label_Total.Name = "label_Total";
             this.label_Total.Text = "";
             // 
+            // dataGridView_Records
+            // 
+            this.dataGridView_Records.AllowUserToAddRows = false;
+            this.dataGridView_Records.AllowUserToDeleteRows = false;
+            this.dataGridView_Records.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dataGridView_Records.BackgroundColor = System.Drawing.Color.White;
+            this.dataGridView_Records.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dataGridView_Records.Name = "dataGridView_Records";
+            this.dataGridView_Records.ReadOnly = true;
+            this.dataGridView_Records.RowHeadersVisible = false;
+            this.dataGridView_Records.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            // 
             // FormQuickQry
             // 
             this.ClientSize = new System.Drawing.Size(960, 500);
             this.Font = new System.Drawing.Font("微软雅黑", 9F);
-            this.Controls.Add(this.panel_Top);
             this.Controls.Add(this.dataGridView_Records);
+            this.Controls.Add(this.panel_Top);
             this.Name = "FormQuickQry";
             this.Text = "快速查询";
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridView_Records)).EndInit();
             this.panel_Top.ResumeLayout(false);
             this.panel_Top.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView_Records)).EndInit();
             this.ResumeLayout(false);
 
         }
 
         #endregion
 
-        private System.Windows.Forms.DataGridView dataGridView_Records;
         private System.Windows.Forms.Panel panel_Top;
         private System.Windows.Forms.Label label_From;
         private System.Windows.Forms.DateTimePicker dateTimePicker_From;
@@ -117,5 +116,6 @@ namespace LittleRabbitUI
         private System.Windows.Forms.DateTimePicker dateTimePicker_To;
         private System.Windows.Forms.Button button_Query;
         private System.Windows.Forms.Label label_Total;
+        private System.Windows.Forms.DataGridView dataGridView_Records;
     }
 }

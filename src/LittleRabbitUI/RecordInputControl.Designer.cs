@@ -9,7 +9,6 @@ namespace LittleRabbitUI
         /// </summary>
         private void InitializeComponent()
         {
-            this.dataGridView_Records = new System.Windows.Forms.DataGridView();
             this.panel_Top = new System.Windows.Forms.Panel();
             this.label_Date = new System.Windows.Forms.Label();
             this.dateTimePicker_Date = new System.Windows.Forms.DateTimePicker();
@@ -21,21 +20,10 @@ namespace LittleRabbitUI
             this.textBox_Remark = new System.Windows.Forms.TextBox();
             this.button_Save = new System.Windows.Forms.Button();
             this.button_Delete = new System.Windows.Forms.Button();
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridView_Records)).BeginInit();
+            this.dataGridView_Records = new System.Windows.Forms.DataGridView();
             this.panel_Top.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView_Records)).BeginInit();
             this.SuspendLayout();
-            // 
-            // dataGridView_Records
-            // 
-            this.dataGridView_Records.AllowUserToAddRows = false;
-            this.dataGridView_Records.AllowUserToDeleteRows = false;
-            this.dataGridView_Records.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
-            this.dataGridView_Records.BackgroundColor = System.Drawing.Color.White;
-            this.dataGridView_Records.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dataGridView_Records.Name = "dataGridView_Records";
-            this.dataGridView_Records.ReadOnly = true;
-            this.dataGridView_Records.RowHeadersVisible = false;
-            this.dataGridView_Records.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             // 
             // panel_Top
             // 
@@ -131,23 +119,34 @@ namespace LittleRabbitUI
             this.button_Delete.UseVisualStyleBackColor = true;
             this.button_Delete.Click += new System.EventHandler(this.Button_Delete_Click);
             // 
+            // dataGridView_Records
+            // 
+            this.dataGridView_Records.AllowUserToAddRows = false;
+            this.dataGridView_Records.AllowUserToDeleteRows = false;
+            this.dataGridView_Records.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dataGridView_Records.BackgroundColor = System.Drawing.Color.White;
+            this.dataGridView_Records.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dataGridView_Records.Name = "dataGridView_Records";
+            this.dataGridView_Records.ReadOnly = true;
+            this.dataGridView_Records.RowHeadersVisible = false;
+            this.dataGridView_Records.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            // 
             // RecordInputControl
             // 
             this.Font = new System.Drawing.Font("微软雅黑", 9F);
-            this.Controls.Add(this.panel_Top);
             this.Controls.Add(this.dataGridView_Records);
+            this.Controls.Add(this.panel_Top);
             this.Name = "RecordInputControl";
             this.Size = new System.Drawing.Size(960, 500);
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridView_Records)).EndInit();
             this.panel_Top.ResumeLayout(false);
             this.panel_Top.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView_Records)).EndInit();
             this.ResumeLayout(false);
 
         }
 
         #endregion
 
-        private System.Windows.Forms.DataGridView dataGridView_Records;
         private System.Windows.Forms.Panel panel_Top;
         private System.Windows.Forms.Label label_Date;
         private System.Windows.Forms.DateTimePicker dateTimePicker_Date;
@@ -159,5 +158,6 @@ namespace LittleRabbitUI
         private System.Windows.Forms.TextBox textBox_Remark;
         private System.Windows.Forms.Button button_Save;
         private System.Windows.Forms.Button button_Delete;
+        private System.Windows.Forms.DataGridView dataGridView_Records;
     }
 }

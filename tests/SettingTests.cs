@@ -15,7 +15,7 @@ namespace AdvLittleRabbit.Tests
         }
 
         [Fact]
-        public void CloseButtonHidesToTray()
+        public void CloseButtonHidesToTrayAndTrayShowsWindow()
         {
             Option(IniConfig.KeyCloseWin, "1");
             FormLittleRabbit main = Start();
@@ -24,6 +24,11 @@ namespace AdvLittleRabbit.Tests
 
             Assert.False(main.IsDisposed);
             Assert.False(main.Visible);
+            Ui.Call(main, "NotifyIcon1_MouseClick", main, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+            Assert.True(main.Visible);
+            main.Close();
+            Ui.Click(main, "toolStripMenuItem_ShowMdi");
+            Assert.True(main.Visible);
         }
 
         [Fact]

@@ -182,8 +182,7 @@ namespace CCWin
 
             if (hovered != hoverButton)
             {
-                hoverButton = hovered;
-                toolTip.SetToolTip(this, hovered?.ToolTip);
+                ShowToolTip(hovered);
             }
         }
 
@@ -214,9 +213,23 @@ namespace CCWin
         protected override void OnMouseLeave(EventArgs e)
         {
             base.OnMouseLeave(e);
+            ShowToolTip(null);
             foreach (CmSysButton button in SysButtonItems)
             {
                 SetState(button, ControlBoxState.Normal);
+            }
+        }
+
+        private void ShowToolTip(CmSysButton button)
+        {
+            hoverButton = button;
+            if (button == null)
+            {
+                toolTip.Hide(this);
+            }
+            else
+            {
+                toolTip.Show(button.ToolTip, this, button.Bounds.Left, button.Bounds.Bottom + 2, 3000);
             }
         }
 

@@ -26,9 +26,10 @@ namespace AdvLittleRabbit.Tests
         {
             FormLittleRabbit main = Start();
             Ui.Modal(() => Ui.Click(main, "ToolStripMenuItem_DataModify"), Profile("小白", "abc", "abc"));
-            Ui.Pump();
+            ToolStripStatusLabel welcome = Ui.Field<ToolStripStatusLabel>(main, "toolStripStatusLabel_welcomeMsg");
+            Ui.Until(() => welcome.Text.EndsWith("！小白"));
 
-            Assert.EndsWith("！小白", Ui.Field<ToolStripStatusLabel>(main, "toolStripStatusLabel_welcomeMsg").Text);
+            Assert.EndsWith("！小白", welcome.Text);
             Assert.False(Login("admin", "123456", text => { }));
             Assert.True(Login("admin", "abc"));
         }

@@ -13,8 +13,10 @@ namespace AdvLittleRabbit.Tests
         public void LoginOpensMainWindowGreetingTheUser()
         {
             FormLittleRabbit main = Start();
+            ToolStripStatusLabel welcome = Ui.Field<ToolStripStatusLabel>(main, "toolStripStatusLabel_welcomeMsg");
+            Ui.Until(() => welcome.Text.EndsWith("！管理员"));
 
-            Assert.EndsWith("！管理员", Ui.Field<ToolStripStatusLabel>(main, "toolStripStatusLabel_welcomeMsg").Text);
+            Assert.EndsWith("！管理员", welcome.Text);
             string tray = Ui.Field<NotifyIcon>(main, "notifyIcon1").Text;
             Assert.Contains("管理员", tray);
             Assert.Contains("admin", tray);

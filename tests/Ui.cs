@@ -102,6 +102,18 @@ namespace AdvLittleRabbit.Tests
         }
 
         /// <summary>
+        /// Lets the window run until condition holds, or five seconds have passed.
+        /// </summary>
+        public static void Until(Func<bool> condition)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!condition() && watch.ElapsedMilliseconds < 5000)
+            {
+                Application.DoEvents();
+            }
+        }
+
+        /// <summary>
         /// Runs action; each modal window that opens meanwhile is answered by the next step, in order.
         /// </summary>
         public static void Modal(Action action, params Step[] steps)

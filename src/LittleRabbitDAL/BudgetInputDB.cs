@@ -12,6 +12,9 @@ namespace LittleRabbitDAL
         public BudgetInputDB()
         {
             SQLiteHelper.ExecuteNonQuery("CREATE TABLE IF NOT EXISTS T_Budget(BudgetMonth TEXT PRIMARY KEY, Amount REAL NOT NULL)");
+            // The sums read the record tables, which the start may not have created yet.
+            new PayOutInputDB();
+            new IncomeInputDB();
         }
 
         /// <summary>

@@ -27,9 +27,12 @@ namespace LittleRabbitUI
                 return;
             }
 
+            // Creating the record tables first: the start may not have created them yet.
+            IncomeInputDB incomeDB = new IncomeInputDB();
+            PayOutInputDB payOutDB = new PayOutInputDB();
             dataGridView_Records.DataSource = RecordDB.GetRange(from, to);
-            double income = new IncomeInputDB().Sum(from, to);
-            double payOut = new PayOutInputDB().Sum(from, to);
+            double income = incomeDB.Sum(from, to);
+            double payOut = payOutDB.Sum(from, to);
             label_Total.Text = $@"收入合计：{income:0.00}    支出合计：{payOut:0.00}    结余：{income - payOut:0.00}";
         }
         #endregion

@@ -382,14 +382,15 @@ namespace AdvLittleRabbit
                 RWIniFile.ReadIniData(IniConfig.SectionOption, IniConfig.KeyCloseSubWin, "", iniPath);
 
             // MdiChildren returns a new array on each call, so closing forms inside the loop does
-            // not disturb the iteration.
+            // not disturb the iteration. The active child is taken before any is closed.
+            Form activeChild = ActiveMdiChild;
             foreach (Form frm in MdiChildren)
             {
                 // "2" closes only the active child; any other value, empty included, closes all of
                 // them.
                 if (closeSubWin.Equals("2"))
                 {
-                    if (ActiveMdiChild == frm)
+                    if (activeChild == frm)
                     {
                         frm.Close();
                     }
@@ -1921,7 +1922,7 @@ namespace AdvLittleRabbit
             // 热键：关闭子窗体
             if (KeyValueCompare(GetHotKeyValue(HotKey.strCloseWinName), e, HotKey.strCloseWinName))
             {
-                foreach (Form frm in MdiChildren.Cast<Form>().Where(frm => ActiveMdiChild == frm))
+                foreach (Form frm in MdiChildren.Cast<Form>().Where(frm => ActiveMdiChild == frm).ToList())
                 {
                     frm.Close();
                 }

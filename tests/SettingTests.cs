@@ -40,13 +40,15 @@ namespace AdvLittleRabbit.Tests
                 Option(IniConfig.KeyCloseSubWin, mode);
                 Ui.Click(main, "toolStripButton_PayOut");
                 Ui.Click(main, "toolStripButton_QuickQry");
+                // The window in front is not the last one opened.
+                Ui.Click(main, "toolStripButton_PayOut");
 
                 Ui.Click(main, "toolStripButton_CloseSubWin");
 
                 Assert.Equal(mode == "1" ? 0 : 1, main.MdiChildren.Length);
             }
 
-            Assert.Equal("FormPayOutInput", main.MdiChildren[0].Name);
+            Assert.Equal("FormQuickQry", main.MdiChildren[0].Name);
         }
 
         [Fact]
@@ -59,6 +61,7 @@ namespace AdvLittleRabbit.Tests
                 Ui.Key(Ui.Find<TextBox>(form, "textBox_HotKeyActive"), Keys.Control | Keys.Shift | Keys.Alt | Keys.K);
                 Ui.Key(Ui.Find<TextBox>(form, "textBox_HotKeyIncome"), Keys.F2);
                 Ui.Key(Ui.Find<TextBox>(form, "textBox_HotKeyIncome"), Keys.Back);
+                Ui.Key(Ui.Find<TextBox>(form, "textBox_HotKeyCloseWin"), Keys.Control | Keys.W);
                 Ui.Find<ComboBox>(form, "comboBox_CBStyle").SelectedIndex = 1;
                 Ui.Find<ComboBox>(form, "comboBox_CloseSubWin").SelectedIndex = 1;
                 Ui.Press(form, "button_Save");
@@ -75,6 +78,11 @@ namespace AdvLittleRabbit.Tests
             Assert.Null(Application.OpenForms["FormPayOutInput"]);
             Ui.Key(main, Keys.Control | Keys.P);
             Assert.Equal("支出录入", Application.OpenForms["FormPayOutInput"].Text);
+
+            Ui.Click(main, "toolStripButton_QuickQry");
+            Ui.Key(main, Keys.Control | Keys.P);
+            Ui.Key(main, Keys.Control | Keys.W);
+            Assert.Equal("FormQuickQry", Assert.Single(main.MdiChildren).Name);
         }
 
         [Fact]

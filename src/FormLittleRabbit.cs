@@ -965,7 +965,7 @@ namespace AdvLittleRabbit
             string closeMode =
                 RWIniFile.ReadIniData(IniConfig.SectionOption, IniConfig.KeyCloseWin, "", iniPath);
             // "2" means close quits the program. Any other value, empty included, hides the window
-            // to the tray instead.
+            // to the tray instead, except when Windows shuts down or logs off.
             if (closeMode.Equals("2"))
             {
                 // Hotkeys are unregistered while the handle is still valid, before Dispose.
@@ -976,7 +976,7 @@ namespace AdvLittleRabbit
                 notifyIcon1.Dispose();
                 Environment.Exit(Environment.ExitCode);
             }
-            else
+            else if (e.CloseReason != CloseReason.WindowsShutDown)
             {
                 // Cancelling keeps the form and its tray icon alive.
                 e.Cancel = true;

@@ -29,6 +29,11 @@ namespace AdvLittleRabbit.Tests
             main.Close();
             Ui.Click(main, "toolStripMenuItem_ShowMdi");
             Assert.True(main.Visible);
+
+            // Windows shutting down or logging off is not held up by the tray.
+            FormClosingEventArgs shutdown = new FormClosingEventArgs(CloseReason.WindowsShutDown, false);
+            Ui.Call(main, "FormLittleRabbit_FormClosing", main, shutdown);
+            Assert.False(shutdown.Cancel);
         }
 
         [Fact]

@@ -1237,7 +1237,7 @@ namespace AdvLittleRabbit
                         var iStartPos = html.IndexOf("[", StringComparison.Ordinal);
                         var iEndPos = html.IndexOf("]", StringComparison.Ordinal);
                         Version newVersion = Version.Parse(html.Substring(iStartPos + 1, iEndPos - iStartPos - 1));
-                        Version version = Version.Parse(AssemblyVersion.Substring(0,5));
+                        Version version = Version.Parse(AssemblyVersion);
                         if (newVersion > version && StartApplication.FindUpdateApp() != null)
                         {
                             Process.Start(StartApplication.AppName);

@@ -1147,6 +1147,7 @@ namespace AdvLittleRabbit
             cmSysButton1});
             this.SysBottomClick += new CCWin.CCSkinMain.SysBottomEventHandler(this.SysBtn_ChangeTheme);
             this.Activated += new System.EventHandler(this.FormLittleRabbit_Activated);
+            this.Deactivate += new System.EventHandler(this.FormLittleRabbit_Deactivate);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormLittleRabbit_FormClosing);
             this.Load += new System.EventHandler(this.FormLittleRabbit_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormLittleRabbit_KeyDown);

@@ -1614,8 +1614,8 @@ namespace AdvLittleRabbit
                     HotKey.RegisterHotKey(Handle, hotKeyID, HotKey.KeyModifiers.None, key);
                     break;
             }
-            // F1 is registered system-wide under ID 101, so while this registration holds, other
-            // applications do not receive F1.
+            // F1 is registered system-wide under ID 101 only while this window is active;
+            // FormLittleRabbit_Deactivate releases it, so other applications receive F1 then.
             HotKey.RegisterHotKey(Handle, CONSTINT_HOTKEYIDHELP, HotKey.KeyModifiers.None, Keys.F1);
         }
         #endregion
@@ -1630,6 +1630,17 @@ namespace AdvLittleRabbit
             // ID 100, while registration reads its ID from the ini file. Both act on the same
             // hotkey only while the stored ID is 100.
             HotKey.UnregisterHotKey(Handle, 100);
+            HotKey.UnregisterHotKey(Handle, CONSTINT_HOTKEYIDHELP);
+        }
+        #endregion
+
+        /// <summary>
+        /// 释放帮助热键
+        /// </summary>
+        #region 释放帮助热键
+        private void FormLittleRabbit_Deactivate(object sender, EventArgs e)
+        {
+            // Activated registers F1 again when the window comes back to the front.
             HotKey.UnregisterHotKey(Handle, CONSTINT_HOTKEYIDHELP);
         }
         #endregion

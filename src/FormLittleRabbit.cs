@@ -707,15 +707,16 @@ namespace AdvLittleRabbit
                     var p2 = @"""%HOMEDRIVE%%HOMEPATH%\Desktop\";
                     const string p3 = @"锁屏壁纸";
                     var p4 = @"""";
-                    var p5 = @" && copy ""%HOMEDRIVE%%HOMEPATH%\AppData\Local\Packages\Microsoft.Windows.ContentDeliveryManager_cw5n1h2txyewy\LocalState\Assets\*""";
+                    var p5 = @" & copy ""%HOMEDRIVE%%HOMEPATH%\AppData\Local\Packages\Microsoft.Windows.ContentDeliveryManager_cw5n1h2txyewy\LocalState\Assets\*""";
                     var p6 = p2 + p3 + p4;
                     const string p7 = @" && ren ""%HOMEDRIVE%%HOMEPATH%\Desktop\";
                     const string p8 = @"锁屏壁纸";
                     const string p9 = @"\*.*"" *.jpg";
 
                     var p11 = p1 + p6 + p5 + " " + p6 + p7 + p8 + p9;
-                    // In cmd, each "&&" step runs only if the previous one succeeded. "&exit" runs
-                    // regardless, so cmd always ends and ReadToEnd can return.
+                    // In cmd, each "&&" step runs only if the previous one succeeded. The copy and
+                    // "&exit" run regardless, as mkdir fails when the folder is already there, and
+                    // cmd always ends so ReadToEnd can return.
                     process.StandardInput.WriteLine(p11 + "&exit");
                     process.StandardInput.AutoFlush = true;
                     // Output is drained before WaitForExit, so a full output pipe cannot keep the

@@ -762,7 +762,9 @@ namespace AdvLittleRabbit
                     {
                         return;
                     }
+                    Image oldImage = MdiImage;
                     MdiImage = new Bitmap(Resources.MdiBackgroundImage);
+                    oldImage?.Dispose();
                     MdiStretchImage = true;
 
                     // The marker is cleared so it does not carry over to the next use.
@@ -779,7 +781,10 @@ namespace AdvLittleRabbit
                     if (!string.IsNullOrEmpty(bgImgPath))
                     {
                         //加载桌面背景
+                        Image oldImage = MdiImage;
                         MdiImage = Image.FromFile(bgImgPath);
+                        // The replaced image is released with its file lock once the new one shows.
+                        oldImage?.Dispose();
                         MdiStretchImage = true;
 
                         RWIniFile.WriteIniData(IniConfig.SectionOption, IniConfig.KeybgName

@@ -1555,7 +1555,7 @@ namespace AdvLittleRabbit
             // window gains focus. Changes made in the settings dialog take effect on the next
             // activation.
             string strHotKey =
-                RWIniFile.ReadIniData(HotKey.hotKeySetionName, HotKey.strActiveName, "", iniPath);
+                RWIniFile.ReadIniData(HotKey.hotKeySectionName, HotKey.strActiveName, "", iniPath);
 
             int hotKeyID = 0;
             string strHotKeyModifiers = strHotKey;
@@ -1565,7 +1565,7 @@ namespace AdvLittleRabbit
             {
                 // An empty or non-numeric ID throws here before the key is parsed, leaving ID 0
                 // and Keys.None.
-                hotKeyID = Convert.ToInt32(RWIniFile.ReadIniData(HotKey.hotKeyIDSetionName,
+                hotKeyID = Convert.ToInt32(RWIniFile.ReadIniData(HotKey.hotKeyIDSectionName,
                     HotKey.strActiveCode, "", iniPath));
                 // Worked example: "Ctrl + Alt + K" gives "+ K" from the last '+', then "K" once
                 // the '+' is removed and the text trimmed. A value with no '+' makes Substring(-1)
@@ -1832,7 +1832,7 @@ namespace AdvLittleRabbit
             // The pressed key must equal strKey. Held modifiers are only checked for not
             // conflicting with the stored text, not for all being present. E.g. with "Ctrl + P"
             // stored, Ctrl+P and Ctrl+Shift+P match, while P alone and Alt+P do not.
-            string strHotkey = RWIniFile.ReadIniData(HotKey.hotKeySetionName, strHotKeyName, "", iniPath);
+            string strHotkey = RWIniFile.ReadIniData(HotKey.hotKeySectionName, strHotKeyName, "", iniPath);
 
             // Key names are Keys enum names, so the stored key must be spelled the same way, e.g.
             // "D1" for the 1 key.
@@ -1879,7 +1879,7 @@ namespace AdvLittleRabbit
             // throws at Substring(-1), so the whole value is returned. An empty value returns "",
             // which never equals a KeyCode name.
             string key = string.Empty;
-            string strHotkey = RWIniFile.ReadIniData(HotKey.hotKeySetionName, strHotKeyName, "", iniPath);
+            string strHotkey = RWIniFile.ReadIniData(HotKey.hotKeySectionName, strHotKeyName, "", iniPath);
             if (!string.IsNullOrEmpty(strHotkey))
             {
 

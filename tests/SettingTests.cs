@@ -72,10 +72,10 @@ namespace AdvLittleRabbit.Tests
                 Ui.Press(form, "button_Save");
             }));
 
-            Assert.Equal("Ctrl + P", RWIniFile.ReadIniData(HotKey.hotKeySetionName, HotKey.strPayoutName, "", IniPath));
-            Assert.Equal("Ctrl + Shift + Alt + K", RWIniFile.ReadIniData(HotKey.hotKeySetionName, HotKey.strActiveName, "", IniPath));
-            Assert.Equal("", RWIniFile.ReadIniData(HotKey.hotKeySetionName, HotKey.strIncomeName, "x", IniPath));
-            Assert.Equal("100", RWIniFile.ReadIniData(HotKey.hotKeyIDSetionName, HotKey.strActiveCode, "", IniPath));
+            Assert.Equal("Ctrl + P", RWIniFile.ReadIniData(HotKey.hotKeySectionName, HotKey.strPayoutName, "", IniPath));
+            Assert.Equal("Ctrl + Shift + Alt + K", RWIniFile.ReadIniData(HotKey.hotKeySectionName, HotKey.strActiveName, "", IniPath));
+            Assert.Equal("", RWIniFile.ReadIniData(HotKey.hotKeySectionName, HotKey.strIncomeName, "x", IniPath));
+            Assert.Equal("100", RWIniFile.ReadIniData(HotKey.hotKeyIDSectionName, HotKey.strActiveCode, "", IniPath));
             Assert.Equal("0", RWIniFile.ReadIniData(IniConfig.SectionOption, IniConfig.KeyCBStyle, "", IniPath));
             Assert.Equal("2", RWIniFile.ReadIniData(IniConfig.SectionOption, IniConfig.KeyCloseSubWin, "", IniPath));
 

@@ -9,8 +9,8 @@ namespace LittleRabbitBase
     /// </summary>
     public static class HotKey
     {
-        public const string hotKeySetionName = "HotKey";
-        public const string hotKeyIDSetionName = "HotKeyID";
+        public const string hotKeySectionName = "HotKey";
+        public const string hotKeyIDSectionName = "HotKeyID";
         public const string strActiveName = "ActiveWin";
         public const string strActiveCode = "ActiveWinID";
         public const string strPayoutName = "PayOut";

@@ -49,7 +49,7 @@ namespace LittleRabbitUI
 
             foreach (KeyValuePair<TextBox, string> hotKey in hotKeyNames)
             {
-                hotKey.Key.Text = RWIniFile.ReadIniData(HotKey.hotKeySetionName, hotKey.Value, "", iniPath);
+                hotKey.Key.Text = RWIniFile.ReadIniData(HotKey.hotKeySectionName, hotKey.Value, "", iniPath);
             }
         }
 
@@ -114,17 +114,17 @@ namespace LittleRabbitUI
             }
 
             // The main window registers a changed activation hotkey when it is next activated.
-            if (textBox_HotKeyActive.Text != RWIniFile.ReadIniData(HotKey.hotKeySetionName, HotKey.strActiveName, "", iniPath))
+            if (textBox_HotKeyActive.Text != RWIniFile.ReadIniData(HotKey.hotKeySectionName, HotKey.strActiveName, "", iniPath))
             {
                 HotKey.UnregisterHotKey(mainHandle, ActiveHotKeyID);
             }
 
             foreach (KeyValuePair<TextBox, string> hotKey in hotKeyNames)
             {
-                RWIniFile.WriteIniData(HotKey.hotKeySetionName, hotKey.Value, hotKey.Key.Text, iniPath);
+                RWIniFile.WriteIniData(HotKey.hotKeySectionName, hotKey.Value, hotKey.Key.Text, iniPath);
             }
 
-            RWIniFile.WriteIniData(HotKey.hotKeyIDSetionName, HotKey.strActiveCode, ActiveHotKeyID.ToString(), iniPath);
+            RWIniFile.WriteIniData(HotKey.hotKeyIDSectionName, HotKey.strActiveCode, ActiveHotKeyID.ToString(), iniPath);
             DialogResult = DialogResult.OK;
         }
         #endregion

@@ -1633,9 +1633,9 @@ namespace AdvLittleRabbit
         private void FormLittleRabbit_Leave(object sender, EventArgs e)
         {
             // The activation hotkey is unregistered here and dispatched in WndProc under the fixed
-            // ID 100, while registration reads its ID from the ini file. Both act on the same
-            // hotkey only while the stored ID is 100.
-            HotKey.UnregisterHotKey(Handle, 100);
+            // ActiveHotKeyID, while registration reads its ID from the ini file. Both act on the same
+            // hotkey only while the stored ID is ActiveHotKeyID.
+            HotKey.UnregisterHotKey(Handle, HotKey.ActiveHotKeyID);
             HotKey.UnregisterHotKey(Handle, CONSTINT_HOTKEYIDHELP);
         }
         #endregion
@@ -1796,7 +1796,7 @@ namespace AdvLittleRabbit
                 // processing still runs for every message, hotkeys included.
                 switch (m.WParam.ToInt32())
                 {
-                    case 100:
+                    case HotKey.ActiveHotKeyID:
                         HotKey_ActiveWin();
                         break;
                     case CONSTINT_HOTKEYIDHELP:                       

@@ -19,6 +19,11 @@ namespace LittleRabbitBase
         public const string strDatadicName = "DataDictionary";
         public const string strCloseWinName = "CloseWin";
 
+        /// <summary>
+        /// The id the main window registers its activation hotkey under.
+        /// </summary>
+        public const int ActiveHotKeyID = 100;
+
         [Flags]
         public enum KeyModifiers
         {

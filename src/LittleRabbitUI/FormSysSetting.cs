@@ -9,11 +9,6 @@ namespace LittleRabbitUI
     {
         private const string iniPath = "./LRConfig.ini";
 
-        /// <summary>
-        /// The id the main window registers its activation hotkey under.
-        /// </summary>
-        private const int ActiveHotKeyID = 100;
-
         private readonly IntPtr mainHandle;
         private readonly Dictionary<ComboBox, string> optionKeys;
         private readonly Dictionary<TextBox, string> hotKeyNames;
@@ -116,7 +111,7 @@ namespace LittleRabbitUI
             // The main window registers a changed activation hotkey when it is next activated.
             if (textBox_HotKeyActive.Text != RWIniFile.ReadIniData(HotKey.hotKeySectionName, HotKey.strActiveName, "", iniPath))
             {
-                HotKey.UnregisterHotKey(mainHandle, ActiveHotKeyID);
+                HotKey.UnregisterHotKey(mainHandle, HotKey.ActiveHotKeyID);
             }
 
             foreach (KeyValuePair<TextBox, string> hotKey in hotKeyNames)
@@ -124,7 +119,7 @@ namespace LittleRabbitUI
                 RWIniFile.WriteIniData(HotKey.hotKeySectionName, hotKey.Value, hotKey.Key.Text, iniPath);
             }
 
-            RWIniFile.WriteIniData(HotKey.hotKeyIDSectionName, HotKey.strActiveCode, ActiveHotKeyID.ToString(), iniPath);
+            RWIniFile.WriteIniData(HotKey.hotKeyIDSectionName, HotKey.strActiveCode, HotKey.ActiveHotKeyID.ToString(), iniPath);
             DialogResult = DialogResult.OK;
         }
         #endregion

@@ -36,16 +36,9 @@ namespace AdvLittleRabbit
 
         private readonly User user = FormLogin.GetAccName();
         /// <summary>
-        /// Alias of SelectItem2; both read and write the same theme item, the one that currently
-        /// carries the check mark.
+        /// The theme item that currently carries the check mark.
         /// </summary>
-        public ToolStripMenuItem SelectItem1
-        {
-            get => SelectItem2;
-            set => SelectItem2 = value;
-        }
-
-        public ToolStripMenuItem SelectItem2 { get; set; } = new ToolStripMenuItem();
+        public ToolStripMenuItem SelectedThemeItem { get; set; } = new ToolStripMenuItem();
         public Timer MyTimer { get; } = new Timer();
         private bool MdiIsLockedFlag = false;
 
@@ -479,10 +472,10 @@ namespace AdvLittleRabbit
                 if (item.Checked) return;
 
                 item.Checked = true;
-                // SelectItem1 starts as a detached placeholder item, so the first uncheck never
-                // hits null.
-                SelectItem1.Checked = false;
-                SelectItem1 = item;
+                // SelectedThemeItem starts as a detached placeholder item, so the first uncheck
+                // never hits null.
+                SelectedThemeItem.Checked = false;
+                SelectedThemeItem = item;
             }
 
             if (!item.Tag.Equals("CustomColor"))
@@ -1126,8 +1119,8 @@ namespace AdvLittleRabbit
             {
                 item.Checked = true;
             }
-            SelectItem1.Checked = false;
-            SelectItem1 = item;
+            SelectedThemeItem.Checked = false;
+            SelectedThemeItem = item;
         }
         #endregion
 

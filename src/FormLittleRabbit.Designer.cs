@@ -53,7 +53,7 @@ namespace AdvLittleRabbit
             this.toolStripMenuItem_Notepad = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem_LockBg = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem_Chargeup = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem_Chanageup = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItem_PayOut = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem_Income = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem_Budget = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem_Query = new System.Windows.Forms.ToolStripMenuItem();
@@ -377,7 +377,7 @@ namespace AdvLittleRabbit
             // toolStripMenuItem_Chargeup
             // 
             this.toolStripMenuItem_Chargeup.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItem_Chanageup,
+            this.toolStripMenuItem_PayOut,
             this.toolStripMenuItem_Income,
             this.toolStripMenuItem_Budget});
             this.toolStripMenuItem_Chargeup.ForeColor = System.Drawing.Color.FromArgb(49, 53, 59);
@@ -385,14 +385,14 @@ namespace AdvLittleRabbit
             this.toolStripMenuItem_Chargeup.Size = new System.Drawing.Size(103, 24);
             this.toolStripMenuItem_Chargeup.Text = "记账管理(&R)";
             // 
-            // toolStripMenuItem_Chanageup
+            // toolStripMenuItem_PayOut
             // 
-            this.toolStripMenuItem_Chanageup.BackColor = System.Drawing.Color.White;
-            this.toolStripMenuItem_Chanageup.ForeColor = System.Drawing.Color.FromArgb(49, 53, 59);
-            this.toolStripMenuItem_Chanageup.Name = "toolStripMenuItem_Chanageup";
-            this.toolStripMenuItem_Chanageup.Size = new System.Drawing.Size(152, 26);
-            this.toolStripMenuItem_Chanageup.Text = "支出录入";
-            this.toolStripMenuItem_Chanageup.Click += new System.EventHandler(this.ToolStripMenuItem_Chanageup_Click);
+            this.toolStripMenuItem_PayOut.BackColor = System.Drawing.Color.White;
+            this.toolStripMenuItem_PayOut.ForeColor = System.Drawing.Color.FromArgb(49, 53, 59);
+            this.toolStripMenuItem_PayOut.Name = "toolStripMenuItem_PayOut";
+            this.toolStripMenuItem_PayOut.Size = new System.Drawing.Size(152, 26);
+            this.toolStripMenuItem_PayOut.Text = "支出录入";
+            this.toolStripMenuItem_PayOut.Click += new System.EventHandler(this.ToolStripMenuItem_PayOut_Click);
             // 
             // toolStripMenuItem_Income
             // 
@@ -1188,7 +1188,7 @@ namespace AdvLittleRabbit
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem_Notepad;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem_LockBg;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem_Chargeup;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem_Chanageup;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem_PayOut;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem_Income;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem_Budget;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem_Query;

@@ -1314,7 +1314,7 @@ namespace AdvLittleRabbit
         /// 支出录入
         /// </summary>
         #region 支出录入
-        private void ToolStripMenuItem_Chanageup_Click(object sender, EventArgs e)
+        private void ToolStripMenuItem_PayOut_Click(object sender, EventArgs e)
         {
             ToolStripButton_PayOut_Click(sender, e);
         }

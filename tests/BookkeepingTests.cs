@@ -78,7 +78,7 @@ namespace AdvLittleRabbit.Tests
                 form.Close();
             }));
 
-            Ui.Click(main, "toolStripMenuItem_Chanageup");
+            Ui.Click(main, "toolStripMenuItem_PayOut");
             Assert.Contains("宠物", Ui.Find<ComboBox>(Child("FormPayOutInput"), "comboBox_Category").Items.Cast<string>());
         }
 

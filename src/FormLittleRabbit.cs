@@ -693,24 +693,18 @@ namespace AdvLittleRabbit
                     process.Start();
                     //要让用户定位到目标文件，首先用命令创建文件夹path
                     //并将锁屏壁纸复制到path文件夹下，给全部文件添加.jpg后缀
-                    var p1 = @"mkdir ";
+                    const string folderName = @"锁屏壁纸";
 
                     // %HOMEDRIVE%%HOMEPATH% is expanded by cmd, not by .NET. The quotes keep paths
                     // containing spaces together.
-                    var p2 = @"""%HOMEDRIVE%%HOMEPATH%\Desktop\";
-                    const string p3 = @"锁屏壁纸";
-                    var p4 = @"""";
-                    var p5 = @" & copy ""%HOMEDRIVE%%HOMEPATH%\AppData\Local\Packages\Microsoft.Windows.ContentDeliveryManager_cw5n1h2txyewy\LocalState\Assets\*""";
-                    var p6 = p2 + p3 + p4;
-                    const string p7 = @" && ren ""%HOMEDRIVE%%HOMEPATH%\Desktop\";
-                    const string p8 = @"锁屏壁纸";
-                    const string p9 = @"\*.*"" *.jpg";
-
-                    var p11 = p1 + p6 + p5 + " " + p6 + p7 + p8 + p9;
+                    const string desktopFolder = @"""%HOMEDRIVE%%HOMEPATH%\Desktop\" + folderName + @"""";
+                    const string command = @"mkdir " + desktopFolder +
+                        @" & copy ""%HOMEDRIVE%%HOMEPATH%\AppData\Local\Packages\Microsoft.Windows.ContentDeliveryManager_cw5n1h2txyewy\LocalState\Assets\*"" " +
+                        desktopFolder + @" && ren ""%HOMEDRIVE%%HOMEPATH%\Desktop\" + folderName + @"\*.*"" *.jpg";
                     // In cmd, each "&&" step runs only if the previous one succeeded. The copy and
                     // "&exit" run regardless, as mkdir fails when the folder is already there, and
                     // cmd always ends so ReadToEnd can return.
-                    process.StandardInput.WriteLine(p11 + "&exit");
+                    process.StandardInput.WriteLine(command + "&exit");
                     process.StandardInput.AutoFlush = true;
                     // Output is drained before WaitForExit, so a full output pipe cannot keep the
                     // child process waiting.
@@ -718,8 +712,7 @@ namespace AdvLittleRabbit
                     //等待命令执行完成，改成执行完退出
                     process.WaitForExit();
                     process.Close();
-                    MessageBoxEx.Show(string.Format("恭喜！Windows 10聚焦锁屏壁纸提取成功！\r已保存到桌面【" +
-                                                    "{0}" + "】文件夹", @"锁屏壁纸"), @"温馨提示",
+                    MessageBoxEx.Show(string.Format("恭喜！Windows 10聚焦锁屏壁纸提取成功！\r已保存到桌面【{0}】文件夹", folderName), @"温馨提示",
                         MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
             }

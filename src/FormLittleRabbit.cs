@@ -1194,10 +1194,11 @@ namespace AdvLittleRabbit
         #region 后台加载数据
         private void BgWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            UserDB userDB = new UserDB();
-            BudgetInputDB budgetInputDb = new BudgetInputDB();
-            IncomeInputDB incomeInputDb = new IncomeInputDB();
-            PayOutInputDB payOutInputDb = new PayOutInputDB();
+            // The constructors create the tables, and the first account, where they are missing.
+            new UserDB();
+            new BudgetInputDB();
+            new IncomeInputDB();
+            new PayOutInputDB();
             regist.SetRegistKey(Resources.Version, AssemblyVersion);
             CheckNewVersion();
         }
@@ -1540,11 +1541,10 @@ namespace AdvLittleRabbit
             // Runs on every activation, so the hotkeys are re-read from the ini file each time the
             // window gains focus. Changes made in the settings dialog take effect on the next
             // activation.
-            string strHotKey =
+            string strHotKeyModifiers =
                 RWIniFile.ReadIniData(HotKey.hotKeySectionName, HotKey.strActiveName, "", iniPath);
 
             int hotKeyID = 0;
-            string strHotKeyModifiers = strHotKey;
             Keys key = Keys.None;
 
             try
@@ -1925,7 +1925,7 @@ namespace AdvLittleRabbit
             // 热键：关闭子窗体
             if (KeyValueCompare(GetHotKeyValue(HotKey.strCloseWinName), e, HotKey.strCloseWinName))
             {
-                foreach (Form frm in MdiChildren.Cast<Form>().Where(frm => ActiveMdiChild == frm).ToList())
+                foreach (Form frm in MdiChildren.Where(frm => ActiveMdiChild == frm).ToList())
                 {
                     frm.Close();
                 }
@@ -1948,9 +1948,9 @@ namespace AdvLittleRabbit
         {
             // menuStrip1 uses this menu as its MdiWindowListItem, so WinForms appends an entry for
             // each open child. Those entries are recoloured here every time the menu opens.
-            foreach (object item in toolStripMenuItem_Win.DropDownItems)
+            foreach (ToolStripItem item in toolStripMenuItem_Win.DropDownItems)
             {
-                ((ToolStripItem)item).BackColor = Color.White;
+                item.BackColor = Color.White;
             }
         }
         #endregion

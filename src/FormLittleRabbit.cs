@@ -69,10 +69,10 @@ namespace AdvLittleRabbit
         /// The desktop menu is removed while a child page is shown; it comes back when children are
         /// closed or the window is shown from the tray.
         /// </summary>
-        private void SetMainTitle(string subTile)
+        private void SetMainTitle(string subTitle)
         {
             ContextMenuStrip = null;
-            Text = @"小白兔记账 - [" + subTile + @"]";
+            Text = @"小白兔记账 - [" + subTitle + @"]";
         }
         #endregion
 
@@ -151,33 +151,33 @@ namespace AdvLittleRabbit
         {
 
             // Hour bands: 6–9, 10, 11–12, 13–17, 18–23, and 0–5 for the final branch.
-            int now = DateTime.Now.Hour; //获取当前小时
-            string str;
-            if (now >= 6 && now <= 9)
+            int hour = DateTime.Now.Hour; //获取当前小时
+            string greeting;
+            if (hour >= 6 && hour <= 9)
             {
-                str = "早上好";
+                greeting = "早上好";
             }
-            else if (now > 9 && now <= 10)
+            else if (hour > 9 && hour <= 10)
             {
-                str = "上午好";
+                greeting = "上午好";
             }
-            else if (now > 10 && now <= 12)
+            else if (hour > 10 && hour <= 12)
             {
-                str = "中午好";
+                greeting = "中午好";
             }
-            else if (now > 12 && now <= 17)
+            else if (hour > 12 && hour <= 17)
             {
-                str = "下午好";
+                greeting = "下午好";
             }
-            else if (now > 17)
+            else if (hour > 17)
             {
-                str = "晚上好";
+                greeting = "晚上好";
             }
             else
             {
-                str = "凌晨好";
+                greeting = "凌晨好";
             }
-            return str;
+            return greeting;
 
         }
         #endregion
@@ -1297,9 +1297,9 @@ namespace AdvLittleRabbit
         #region 预算录入
         private void ToolStripMenuItem_Budget_Click(object sender, EventArgs e)
         {
-            using (FormBudgetInput frmBugetInput = new FormBudgetInput())
+            using (FormBudgetInput frmBudgetInput = new FormBudgetInput())
             {
-                frmBugetInput.ShowDialog();
+                frmBudgetInput.ShowDialog();
             }
         }
         #endregion

@@ -739,8 +739,7 @@ namespace AdvLittleRabbit
                 frmChgBGWallpaper.SetPanelBackground(lastBgImagePath);
                 frmChgBGWallpaper.ShowDialog();
 
-                // The marker text must match what FormChgBGWallpaper returns for "use default".
-                if (frmChgBGWallpaper.SetDefualtBg().Equals("DefualtBackground"))
+                if (frmChgBGWallpaper.GetDefaultBg().Equals(FormChgBGWallpaper.DefaultBackground))
                 {
                     // Cancel after choosing the default leaves the current background and the
                     // stored path as they are.
@@ -754,7 +753,7 @@ namespace AdvLittleRabbit
                     MdiStretchImage = true;
 
                     // The marker is cleared so it does not carry over to the next use.
-                    frmChgBGWallpaper.SetDefualtBg(string.Empty);
+                    frmChgBGWallpaper.SetDefaultBg(string.Empty);
                     RWIniFile.WriteIniData(IniConfig.SectionOption, IniConfig.KeybgName
                         , "", iniPath);
                 }

@@ -10,7 +10,7 @@ namespace LittleRabbitUI
         /// <summary>
         /// The marker FormLittleRabbit reads for "use the default background".
         /// </summary>
-        private const string DefaultBackground = "DefualtBackground";
+        public const string DefaultBackground = "DefaultBackground";
 
         private string picPath = string.Empty;
         private string defaultBg = string.Empty;
@@ -45,12 +45,12 @@ namespace LittleRabbitUI
             return picPath;
         }
 
-        public string SetDefualtBg()
+        public string GetDefaultBg()
         {
             return defaultBg;
         }
 
-        public void SetDefualtBg(string marker)
+        public void SetDefaultBg(string marker)
         {
             defaultBg = marker;
         }

@@ -34,7 +34,7 @@ namespace AdvLittleRabbit
         private const string DestFileName = "./LRUpdate.exe";
         private const string sourceFileName = "./littlerabbit/LRUpdate.exe";
 
-        private readonly User user = FormLogin.GetAccName();
+        private readonly User user = FormLogin.GetLoginUser();
         /// <summary>
         /// The theme item that currently carries the check mark.
         /// </summary>

@@ -21,7 +21,7 @@ namespace LittleRabbitUI
                 return;
             }
 
-            if (!new UserDB().CheckPassword(FormLogin.GetAccName().UserAccount, textBox_Pwd.Text))
+            if (!new UserDB().CheckPassword(FormLogin.GetLoginUser().UserAccount, textBox_Pwd.Text))
             {
                 MessageBoxEx.Show(@"密码错误！", @"温馨提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 textBox_Pwd.Clear();

@@ -21,7 +21,7 @@ namespace LittleRabbitUI
         /// <summary>
         /// 当前登录用户
         /// </summary>
-        public static User GetAccName()
+        public static User GetLoginUser()
         {
             return loginUser;
         }

@@ -8,7 +8,7 @@ namespace LittleRabbitUI
 {
     public partial class FormSetAccInfo : Form
     {
-        private readonly User user = FormLogin.GetAccName();
+        private readonly User user = FormLogin.GetLoginUser();
 
         public FormSetAccInfo()
         {

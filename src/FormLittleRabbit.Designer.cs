@@ -656,7 +656,7 @@ namespace AdvLittleRabbit
             this.toolStripMenuItem_Default.Size = new System.Drawing.Size(135, 24);
             this.toolStripMenuItem_Default.Tag = "Default";
             this.toolStripMenuItem_Default.Text = "极简白";
-            this.toolStripMenuItem_Default.Click += new System.EventHandler(this.ToolStripMenuItem_Click);
+            this.toolStripMenuItem_Default.Click += new System.EventHandler(this.ToolStripMenuItem_Theme_Click);
             // 
             // toolStripMenuItem_LightGreen
             // 
@@ -664,7 +664,7 @@ namespace AdvLittleRabbit
             this.toolStripMenuItem_LightGreen.Size = new System.Drawing.Size(135, 24);
             this.toolStripMenuItem_LightGreen.Tag = "LightGreen";
             this.toolStripMenuItem_LightGreen.Text = "薄荷绿";
-            this.toolStripMenuItem_LightGreen.Click += new System.EventHandler(this.ToolStripMenuItem_Click);
+            this.toolStripMenuItem_LightGreen.Click += new System.EventHandler(this.ToolStripMenuItem_Theme_Click);
             // 
             // toolStripMenuItem_LightBlue
             // 
@@ -672,7 +672,7 @@ namespace AdvLittleRabbit
             this.toolStripMenuItem_LightBlue.Size = new System.Drawing.Size(135, 24);
             this.toolStripMenuItem_LightBlue.Tag = "LightBlue";
             this.toolStripMenuItem_LightBlue.Text = "清爽蓝";
-            this.toolStripMenuItem_LightBlue.Click += new System.EventHandler(this.ToolStripMenuItem_Click);
+            this.toolStripMenuItem_LightBlue.Click += new System.EventHandler(this.ToolStripMenuItem_Theme_Click);
             // 
             // toolStripMenuItem_LightPurple
             // 
@@ -680,7 +680,7 @@ namespace AdvLittleRabbit
             this.toolStripMenuItem_LightPurple.Size = new System.Drawing.Size(135, 24);
             this.toolStripMenuItem_LightPurple.Tag = "LightPurple";
             this.toolStripMenuItem_LightPurple.Text = "淡雅紫";
-            this.toolStripMenuItem_LightPurple.Click += new System.EventHandler(this.ToolStripMenuItem_Click);
+            this.toolStripMenuItem_LightPurple.Click += new System.EventHandler(this.ToolStripMenuItem_Theme_Click);
             // 
             // toolStripMenuItem_FlameRed
             // 
@@ -688,7 +688,7 @@ namespace AdvLittleRabbit
             this.toolStripMenuItem_FlameRed.Size = new System.Drawing.Size(135, 24);
             this.toolStripMenuItem_FlameRed.Tag = "FlameRed";
             this.toolStripMenuItem_FlameRed.Text = "珊瑚红";
-            this.toolStripMenuItem_FlameRed.Click += new System.EventHandler(this.ToolStripMenuItem_Click);
+            this.toolStripMenuItem_FlameRed.Click += new System.EventHandler(this.ToolStripMenuItem_Theme_Click);
             // 
             // toolStripSeparator6
             // 
@@ -701,7 +701,7 @@ namespace AdvLittleRabbit
             this.toolStripMenuItem_CustomColor.Size = new System.Drawing.Size(135, 24);
             this.toolStripMenuItem_CustomColor.Tag = "CustomColor";
             this.toolStripMenuItem_CustomColor.Text = "自定义...";
-            this.toolStripMenuItem_CustomColor.Click += new System.EventHandler(this.ToolStripMenuItem_Click);
+            this.toolStripMenuItem_CustomColor.Click += new System.EventHandler(this.ToolStripMenuItem_Theme_Click);
             // 
             // skinContextMenuStrip_Desktop
             // 

@@ -457,7 +457,7 @@ namespace AdvLittleRabbit
         /// 切换皮肤
         /// </summary>
         #region 切换皮肤
-        private void ToolStripMenuItem_Click(object sender, EventArgs e)
+        private void ToolStripMenuItem_Theme_Click(object sender, EventArgs e)
         {
             // Every theme item is wired to this handler. Its Tag holds the theme key, which is
             // also the value stored in the ini file.

@@ -52,14 +52,11 @@ namespace AdvLittleRabbit
         {
             InitializeComponent();
 
-            // Multiplying before dividing keeps integer precision. E.g. a 1920×1040 working area
-            // gives 1804×1008, since the truncation drops .8 in both.
             int width = SystemInformation.WorkingArea.Width * 94 / 100;
             int height = SystemInformation.WorkingArea.Height * 97 / 100;
 
             ClientSize = new Size(width, height);
 
-            // With the same example, the minimum size is 1731×907.
             MinimumSize = new Size(width * 96 / 100, height *90/100);
         }
         #endregion
@@ -564,8 +561,7 @@ namespace AdvLittleRabbit
             //使用YIQ算法计算亮度
             double YIQ = 0.299 * color.R + 0.587 * color.G + 0.114 * color.B;
 
-            // preBrightness runs from 0 for white to 1 for black. For (60,148,212), YIQ = 17.94 +
-            // 86.876 + 24.168 = 128.984, giving 1 - 128.984/255 ≈ 0.494.
+            // preBrightness runs from 0 for white to 1 for black.
             double preBrightness = 1 - YIQ / 255d;
 
             // Strip text colours change only above 0.5, i.e. when YIQ is below 127.5. For other

@@ -693,10 +693,10 @@ namespace AdvLittleRabbit
 
                     // %HOMEDRIVE%%HOMEPATH% is expanded by cmd, not by .NET. The quotes keep paths
                     // containing spaces together.
-                    const string desktopFolder = @"""%HOMEDRIVE%%HOMEPATH%\Desktop\" + folderName + @"""";
-                    const string command = @"mkdir " + desktopFolder +
-                        @" & copy ""%HOMEDRIVE%%HOMEPATH%\AppData\Local\Packages\Microsoft.Windows.ContentDeliveryManager_cw5n1h2txyewy\LocalState\Assets\*"" " +
-                        desktopFolder + @" && ren ""%HOMEDRIVE%%HOMEPATH%\Desktop\" + folderName + @"\*.*"" *.jpg";
+                    const string desktopFolder = @"%HOMEDRIVE%%HOMEPATH%\Desktop\" + folderName;
+                    const string command = @"mkdir """ + desktopFolder +
+                        @""" & copy ""%HOMEDRIVE%%HOMEPATH%\AppData\Local\Packages\Microsoft.Windows.ContentDeliveryManager_cw5n1h2txyewy\LocalState\Assets\*"" """ +
+                        desktopFolder + @""" && ren """ + desktopFolder + @"\*.*"" *.jpg";
                     // In cmd, each "&&" step runs only if the previous one succeeded. The copy and
                     // "&exit" run regardless, as mkdir fails when the folder is already there, and
                     // cmd always ends so ReadToEnd can return.
@@ -1614,8 +1614,8 @@ namespace AdvLittleRabbit
         private void FormLittleRabbit_Leave(object sender, EventArgs e)
         {
             // The activation hotkey is unregistered here and dispatched in WndProc under the fixed
-            // ActiveHotKeyID, while registration reads its ID from the ini file. Both act on the same
-            // hotkey only while the stored ID is ActiveHotKeyID.
+            // ActiveHotKeyID, while registration reads its ID from the ini file. Both act on the
+            // same hotkey only while the stored ID is ActiveHotKeyID.
             HotKey.UnregisterHotKey(Handle, HotKey.ActiveHotKeyID);
             HotKey.UnregisterHotKey(Handle, CONSTINT_HOTKEYIDHELP);
         }
